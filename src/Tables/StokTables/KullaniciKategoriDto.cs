@@ -1,0 +1,12 @@
+namespace RalvoTix.Dto.Model.Verim.Tables.StokTables
+{
+    public class KullaniciKategoriDto
+    {
+        /// <summary>
+        /// One permission row per user and category pair; Yetki holds the flag.
+        /// </summary>
+        public int Kullanici_FID { get; set; }
+        public int Kategori_FID { get; set; }
+        public bool Yetki { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace RalvoTix.Dto.Model.Verim.Tables.StokTables
+{
+    public class StokBirimDto
+    {
+        /// <summary>
+        /// CARPAN is non-nullable, so a missing value becomes 0.
+        /// </summary>
+        public int StokKart_ID { get; set; }
+        public string BIRIM { get; set; }
+        public decimal CARPAN { get; set; }
+    }
+}
