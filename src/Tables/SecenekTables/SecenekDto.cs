@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace RalvoTix.Dto.Model.Verim.Tables.SecenekTables;
 /// <summary>
-/// Selection-wide defaults such as risk limit, price groups and order status codes; every flag is
+/// General defaults such as risk limit, price groups and order status codes; every flag is
 /// nullable bool, so null means unset rather than false.
 /// </summary>
 public class SecenekDto

@@ -3,8 +3,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace RalvoTix.Dto.Model.Verim.Tables.SeceneklerTables;
 /// <summary>
-/// Per-user point-of-sale settings keyed by KullaniciID; the class name differs from the file name,
-/// so search by class.
+/// Per-user point-of-sale settings keyed by KullaniciID.
 /// </summary>
 public class SeceneklerDto
 {
